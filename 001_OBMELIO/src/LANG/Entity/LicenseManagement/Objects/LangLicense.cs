@@ -1,5 +1,4 @@
 using OBMELIO.SC.Entity.ApplicationCommon.Objects;
-using OBMELIO.SC.Entity.LicenseManagement.Enums;
 
 namespace OBMELIO.LANG.Entity.LicenseManagement.Objects
 {

@@ -1,6 +1,5 @@
 using OBMELIO.SC.Entity.ApplicationCommon.Objects;
 using OBMELIO.SC.Entity.LicenseManagement.Objects;
-using OBMELIO.SC.Entity.LicenseManagement.Enums;
 
 namespace OBMELIO.LANG.Entity.LicenseManagement.Objects
 {

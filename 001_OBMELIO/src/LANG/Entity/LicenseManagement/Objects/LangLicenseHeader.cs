@@ -164,7 +164,7 @@ namespace OBMELIO.LANG.Entity.LicenseManagement.Objects
                         Value = "Güncelleme Türü";
                         break;
                     case obmelioLanguage.ENGLISH:
-                        Value = "Update Time";
+                        Value = "Update Type";
                         break;
                 }
                 return Value;

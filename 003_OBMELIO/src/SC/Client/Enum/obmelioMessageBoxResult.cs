@@ -1,0 +1,8 @@
+namespace OBMELIO.SC.Client.Enum
+{
+    public enum obmelioMessageBoxResult
+    {
+        YES,
+        NO
+    }
+}

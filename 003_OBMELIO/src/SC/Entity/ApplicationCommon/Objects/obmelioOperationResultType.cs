@@ -1,0 +1,8 @@
+namespace OBMELIO.SC.Entity.ApplicationCommon.Objects
+{
+	public enum obmelioOperationResultType
+	{
+		SUCCEEDED,
+		FAILED
+	}
+}

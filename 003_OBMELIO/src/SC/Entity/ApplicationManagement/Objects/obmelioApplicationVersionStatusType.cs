@@ -1,0 +1,8 @@
+namespace OBMELIO.SC.Entity.ApplicationManagement.Objects
+{
+	public enum obmelioApplicationVersionStatusType
+	{
+		ACTIVE,
+		PASSIVE
+	}
+}

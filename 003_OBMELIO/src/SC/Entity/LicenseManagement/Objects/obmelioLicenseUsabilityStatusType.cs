@@ -1,0 +1,8 @@
+namespace OBMELIO.SC.Entity.LicenseManagement.Objects
+{
+	public enum obmelioLicenseUsabilityStatusType
+	{
+		ACTIVE,
+		PASSIVE
+	}
+}
