@@ -24,7 +24,7 @@ namespace OBMELIO.Tests
         [Fact]
         public void ServiceSettings_SaveAndGet_KeepLanguageDecimalIntervalAndDropBlankFolders()
         {
-            string SettingsFile = AppDomain.CurrentDomain.BaseDirectory + "Service Settings.ini";
+            string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Service Settings.ini");
             try
             {
                 ServiceSettings Settings = new ServiceSettings();

@@ -14,7 +14,7 @@ namespace OBMELIO.Tests
 {
     public class ManagerTests : IDisposable
     {
-        readonly string SettingsFile = AppDomain.CurrentDomain.BaseDirectory + "Service Settings.ini";
+        readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Service Settings.ini");
         readonly ManagerForm Form;
 
         public ManagerTests()

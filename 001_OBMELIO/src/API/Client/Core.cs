@@ -13,7 +13,14 @@ namespace OBMELIO.API.Client
     {
         #region [ APIServerUrl ] /Getters/
 
-        private static string APIServerUrl = "https://apiserver.example/";
+        private static string APIServerUrl
+        {
+            get
+            {
+                // OBMELIO_API_SERVER_URL, when set, points the client at another server.
+                return Environment.GetEnvironmentVariable("OBMELIO_API_SERVER_URL") ?? "https://apiserver.example/";
+            }
+        }
 
         #endregion
 

@@ -14,9 +14,9 @@ namespace OBMELIO.SC.Client
             try
             {
                 DateTime _dt = DateTime.Now;
-                // BaseDirectory normally ends with a separator, so plain concatenation gives a
-                // path such as "C:\\App\\Log".
-                string _LogPath = AppDomain.CurrentDomain.BaseDirectory + "Log";
+                // BaseDirectory ends with a separator on Windows but not under mono-service, so
+                // the two are joined with Path.Combine, giving a path such as "C:\\App\\Log".
+                string _LogPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log");
                 if (!Directory.Exists(_LogPath))
                 {
                     Directory.CreateDirectory(_LogPath);

@@ -82,7 +82,7 @@ namespace OBMELIO.SC.Client
 
         private static string GetFilePath()
         {
-            string _Result = string.Format("{0}Service Settings.ini", AppDomain.CurrentDomain.BaseDirectory);
+            string _Result = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Service Settings.ini");
 
             return _Result;
         }
