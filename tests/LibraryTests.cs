@@ -115,5 +115,25 @@ namespace OBMELIO.Tests
             Assert.False(Result.IsSucceeded);
             Assert.Equal("[License] not valid.", Result.Message);
         }
+
+        [Fact]
+        public void LicenseDeviceGetThis_GivesTheSameWellFormedIdentifierEachTime()
+        {
+            obmelioOperationResult Result;
+            obmelioLicenseDevice First = LicenseDevice.GetThis(obmelioLanguage.ENGLISH, out Result);
+            Assert.True(Result.IsSucceeded);
+            Assert.Matches("^[0-9A-F]{4}(-[0-9A-F]{4}){7}$", First.Identifier);
+            Assert.Equal(Environment.MachineName, First.Name);
+            Assert.Equal(First.Identifier, LicenseDevice.GetThis(obmelioLanguage.ENGLISH, out Result).Identifier);
+        }
+
+        [Fact]
+        public void LicenseDeviceValidateThis_WithoutLicence_IsRefused()
+        {
+            License.LicenseFolder = NewFolder();
+            obmelioOperationResult Result = LicenseDevice.ValidateThis(obmelioLanguage.ENGLISH, "APP");
+            Assert.False(Result.IsSucceeded);
+            Assert.EndsWith("License.obmelio] not found.", Result.Message);
+        }
     }
 }
