@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBMELIO.API.Client.LicenseManagement.Objects;
 using OBMELIO.GUI.Desk.Client.Lang.Modules.LicenseManagement;
-using OBMELIO.GUI.Desk.Client.Common.Objects;
-using OBMELIO.GUI.Desk.Client.Modules.LicenseManagement.Facade;
 using OBMELIO.GUI.Desk.Client.Controls;
 using OBMELIO.SC.Client;
 using OBMELIO.GUI.Desk.Client.Properties;
@@ -120,6 +118,8 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
             InpDeviceLimit.Text = "";
             InpUserLimit.Text = "";
             pbArrangedByAgreement.Image = null;
+            pbArrangedByAgreement.Cursor = Cursors.Default;
+            pbArrangedByAgreement.Click -= pbArrangedByAgreement_Click;
             pbRequiresOnlineValidation.Image = null;
             InpParameters.Text = "";
 
@@ -131,6 +131,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
 
             if (Result.IsSucceeded)
             {
+                btnUpdateLicenseFile.Visible = true;
                 InpCode.Text = License.Header.Code;
                 InpApplicationCode.Text = License.Header.ApplicationCode;
                 InpCustomerCode.Text = License.Header.CustomerCode;
@@ -144,8 +145,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                 InpParameters.Text = License.Header.Parameters;
 
                 // The agreement icon becomes clickable only when the license has at least one
-                // agreement. Once attached, the handler and hand cursor are never removed in this
-                // class, so they stay after a later load that finds no agreements.
+                // agreement; clearing the fields above detaches the handler and the hand cursor.
                 if (License != null && License.Agreements != null && License.Agreements.Length > 0)
                 {
                     pbArrangedByAgreement.Cursor = Cursors.Hand;
@@ -159,8 +159,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
             }
             else
             {
-                // After a failed load the update link is hidden, and no path in this class shows
-                // it again, even if a later folder change loads a license successfully.
+                // After a failed load the update link is hidden until a later load succeeds.
                 btnUpdateLicenseFile.Visible = false;
                 frmMessageBox.Show(Result);
             }

@@ -297,6 +297,15 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                     frmMessageBox.Show(LangSettings.UpdateFailedResult);
                 }
             }
+            else
+            {
+                frmMessageBox.Show(LangSettings.UpdateFailedResult);
+            }
+        }
+
+        private void bwProcessFiles_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            bwProcessFiles_ReverseControlsEnabled();
         }
 
         private void bwProcessFiles_ReverseControlsEnabled()
@@ -477,6 +486,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
 			// bwProcessFiles
 			// 
 			this.bwProcessFiles.DoWork += new DoWorkEventHandler(this.bwProcessFiles_DoWork);
+			this.bwProcessFiles.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bwProcessFiles_RunWorkerCompleted);
 			// 
 			// frmUpdateApplication
 			// 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.ServiceProcess;
-using OBMELIO.SC.Entity.LicenseManagement.Transaction.Permission;
-using OBMELIO.SC.Entity.ApplicationCommon.Service;
 using OBMELIO.SC.Entity.ApplicationCommon.Objects;
 using OBMELIO.GUI.Desk.Client.Lang.Modules.LicenseManagement;
 

@@ -99,7 +99,7 @@ namespace OBMELIO.GUI.Desk.Client.Lang.Modules.LicenseManagement
             get
             {
                 obmelioOperationResult _Result = new obmelioOperationResult();
-                _Result.IsSucceeded = true;
+                _Result.IsSucceeded = false;
 
                 switch (Program.Language)
                 {
@@ -125,7 +125,7 @@ namespace OBMELIO.GUI.Desk.Client.Lang.Modules.LicenseManagement
         public obmelioOperationResult DeleteFileFailed(string FilePath)
         {
             obmelioOperationResult _Result = new obmelioOperationResult();
-            _Result.IsSucceeded = true;
+            _Result.IsSucceeded = false;
 
             switch (Program.Language)
             {
