@@ -11,17 +11,22 @@ namespace OBMELIO.Tests
     /// </summary>
     public static class Dialogs
     {
-        public static List<string> Run(Action Action, bool Accept = false)
+        /// <summary>
+        /// Also closes the top-level windows that the action opens, recording their names, and waits
+        /// up to ten seconds for Expect dialogs that another thread opens.
+        /// </summary>
+        public static List<string> Run(Action Action, bool Accept = false, int Expect = 0)
         {
             List<string> Captions = new List<string>();
+            List<Form> Before = new List<Form>(Application.OpenForms.Cast());
             Timer Timer = new Timer() { Interval = 100 };
             Timer.Tick += (Sender, Args) =>
             {
                 foreach (Form Open in new List<Form>(Application.OpenForms.Cast()))
                 {
-                    if (Open.Modal)
+                    if (Open.Modal || (Open.TopLevel && Open.Visible && !Before.Contains(Open)))
                     {
-                        Captions.Add(Open.Text);
+                        Captions.Add(Open.Modal ? Open.Text : Open.Name);
                         if (Accept && Open.AcceptButton != null)
                         {
                             // A folder dialog: the first folder of its tree is chosen.
@@ -37,7 +42,14 @@ namespace OBMELIO.Tests
                 }
             };
             Timer.Start();
-            try { Action(); }
+            try
+            {
+                Action();
+                for (DateTime End = DateTime.Now.AddSeconds(10); Captions.Count < Expect && DateTime.Now < End; System.Threading.Thread.Sleep(20))
+                {
+                    Application.DoEvents();
+                }
+            }
             finally { Timer.Stop(); Timer.Dispose(); }
             return Captions;
         }
