@@ -27,7 +27,7 @@ namespace OBMELIO.Tests
         {
             Environment.CurrentDirectory = LibraryTests.NewFolder();
             Program.GetField("Language").SetValue(null, obmelioLanguage.ENGLISH);
-            ((ApplicationConfiguration)Program.GetField("ApplicationConfiguration").GetValue(null)).LicenseFolder = LicenseFolder;
+            ApplicationConfiguration.Save(new ApplicationConfiguration() { LicenseFolder = LicenseFolder });
             Main = new frmMain();
             Main.Show();
         }
@@ -69,16 +69,19 @@ namespace OBMELIO.Tests
         }
 
         [Fact]
-        public void MenuButtons_OpenTheirPagesInPlace()
+        public void MenuButtons_OpenTheirPagesInPlace_WithTheFolderLastChosen()
         {
             Assert.Equal("Device Registration", Control<obmelioButton>(Main, "btnDeviceRegistration").ButtonText);
             Dialogs.Run(() => Click(Main, "btnLicenseDetail_Click"), false, 1);
             Assert.IsType<frmLicenseDetail>(Page);
             Assert.False(Page.TopLevel);
+            Control<obmelioSearchTextBox>(Page, "InpLicenseFolder").SetText("/lic/chosen");
+            Dialogs.Run(() => Click(Page, "InpLicenseFolder_TextBoxLeave"));
             Click(Main, "btnUpdateApplication_Click");
             Assert.IsType<frmUsageAgreement>(Page);
             Dialogs.Run(() => Click(Main, "btnDeviceRegistration_Click"), false, 1);
             Assert.IsType<frmDeviceRegistration>(Page);
+            Assert.Equal("/lic/chosen", Control<obmelioSearchTextBox>(Page, "InpLicenseFolder").GetText());
         }
 
         [Fact]
@@ -146,8 +149,10 @@ namespace OBMELIO.Tests
         }
 
         [Fact]
-        public void InstallService_WithoutServiceExe_ShowsTheError()
+        public void InstallService_WithoutServiceExeOrWhenTheInstallerFails_ShowsTheErrorOnly()
         {
+            Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click(Main, "btnInstallService_Click")));
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click(Main, "btnInstallService_Click")));
         }
     }

@@ -17,7 +17,14 @@ namespace OBMELIO.GUI.Desk.Client
         /// </summary>
         public static obmelioLanguage Language = ServiceSettings.Get().Language;
 
-        public static ApplicationConfiguration ApplicationConfiguration = ApplicationConfiguration.Get();
+        /// <summary>
+        /// What the configuration file in the current folder holds now: the pages save their
+        /// folders to it.
+        /// </summary>
+        public static ApplicationConfiguration ApplicationConfiguration
+        {
+            get { return ApplicationConfiguration.Get(); }
+        }
 
         public static Image Logo = Properties.Resources.Logo;
 

@@ -68,15 +68,20 @@ namespace OBMELIO.GUI.Desk.Client
         }
 
         /// <summary>
-        /// Installs the service from the current folder and starts it, as the service manager's
-        /// install and start buttons do.
+        /// Installs the service from the current folder and, once the installer has ended with exit
+        /// code 0, starts it, as the service manager's install and start buttons do.
         /// </summary>
         private void btnInstallService_Click(object sender, EventArgs e)
         {
             LangMainMenu Lang = new LangMainMenu();
             try
             {
-                System.Diagnostics.Process.Start(extCoreApplicationType.GetExecutableName(obmelioCoreApplicationType.CLIENT_SERVICE), "-i");
+                System.Diagnostics.Process Installer = System.Diagnostics.Process.Start(extCoreApplicationType.GetExecutableName(obmelioCoreApplicationType.CLIENT_SERVICE), "-i");
+                Installer.WaitForExit();
+                if (Installer.ExitCode != 0)
+                {
+                    throw new Exception(Installer.ExitCode.ToString());
+                }
                 MessageBox.Show(Lang.Exp_Service_installed, Lang.MessageBox_Notification);
 
                 ServiceController Service = new ServiceController(SC.Client.Application.ServiceName);
