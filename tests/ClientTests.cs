@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using OBMELIO.GUI.Desk.Client;
 using OBMELIO.GUI.Desk.Client.Controls;
@@ -133,7 +136,7 @@ namespace OBMELIO.Tests
         }
 
         [Fact]
-        public void UpdatePage_RefusesWithoutLicenceAndReportsAFailedDownload()
+        public void UpdatePage_RefusesWithoutLicenceReportsAFailedDownloadAndAppliesADownloadedPackage()
         {
             frmUpdateApplication Update = new frmUpdateApplication();
             Main.ShowForm(Update, null);
@@ -145,6 +148,25 @@ namespace OBMELIO.Tests
             Dialogs.Call(Update, "bwProcessFiles_ReverseControlsEnabled");
             Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Dialogs.Call(Update, "bwProcessFiles_DoWork", Update, null)));
             Dialogs.Call(Update, "bwProcessFiles_RunWorkerCompleted", Update, null);
+            Assert.True(Download.Enabled);
+
+            // The worker applies a package with the runtime's cross-thread check on, as under a debugger.
+            string Folder = LibraryTests.NewFolder();
+            MemoryStream Package = new MemoryStream();
+            using (ZipArchive Zip = new ZipArchive(Package, ZipArchiveMode.Create, true))
+            using (StreamWriter Writer = new StreamWriter(Zip.CreateEntry("a.txt").Open())) Writer.Write("a");
+            typeof(frmUpdateApplication).GetField("DownloadedBytes", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Update, Package.ToArray());
+            Control<obmelioSearchTextBox>(Update, "InpApplicationFolder").SetText(Folder);
+            BackgroundWorker Worker = Control<BackgroundWorker>(Update, "bwProcessFiles");
+            Dialogs.Call(Update, "bwProcessFiles_ReverseControlsEnabled");
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Assert.Equal(new[] { "Notification !" }, Dialogs.Run(() => Worker.RunWorkerAsync(), false, 1));
+                while (Worker.IsBusy) System.Windows.Forms.Application.DoEvents();
+            }
+            finally { System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false; }
+            Assert.Equal("a", File.ReadAllText(Path.Combine(Folder, "a.txt")));
             Assert.True(Download.Enabled);
         }
 

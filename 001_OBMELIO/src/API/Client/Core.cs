@@ -58,7 +58,11 @@ namespace OBMELIO.API.Client
             var httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();
             var streamReader = new StreamReader(httpResponse.GetResponseStream());
 
-            return streamReader.ReadToEnd();
+            var response = streamReader.ReadToEnd();
+            streamReader.Close();
+            httpResponse.Close();
+
+            return response;
         }
         protected static void LogException(string ClassName, string MethodName, Exception Ex)
         {
@@ -73,7 +77,7 @@ namespace OBMELIO.API.Client
                     }
                     string FileName = string.Format("{0:yyyy-MM-dd HH mm ss}", System.DateTime.Now) + ".txt";
                     string FilePath = string.Format(@"{0}\{1}", Path, FileName);
-                    StreamWriter sw = new StreamWriter(FilePath);
+                    StreamWriter sw = new StreamWriter(FilePath, true);
                     sw.WriteLine(Ex.Message);
                     sw.Flush();
                     sw.Close();

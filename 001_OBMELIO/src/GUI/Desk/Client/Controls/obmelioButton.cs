@@ -122,7 +122,7 @@ namespace OBMELIO.GUI.Desk.Client.Controls
 
         private void Event_MouseEnter()
         {
-            if (this.HoverColor != null)
+            if (!this.HoverColor.IsEmpty)
             {
                 // Remembers the colour in effect on entry so that leaving restores it, including a
                 // BackColor the owner set after construction.
@@ -138,7 +138,7 @@ namespace OBMELIO.GUI.Desk.Client.Controls
 
         private void Event_MouseLeave()
         {
-            if (this.HoverColor != null)
+            if (!this.HoverColor.IsEmpty)
             {
                 this.BackColor = this._InitBackColor;
 

@@ -31,7 +31,7 @@ namespace OBMELIO.GUI.Desk.Client.Controls
         {
             base.OnMouseEnter(e);
 
-            if (this.HoverColor != null)
+            if (!this.HoverColor.IsEmpty)
             {
                 // Stores the colour in effect on entry so that leaving restores it.
                 this._InitBackColor = this.BackColor;
@@ -48,7 +48,7 @@ namespace OBMELIO.GUI.Desk.Client.Controls
         {
             base.OnMouseLeave(e);
 
-            if (this.HoverColor != null)
+            if (!this.HoverColor.IsEmpty)
             {
                 this.BackColor = this._InitBackColor;
 

@@ -42,7 +42,6 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
 
 		private void frmUpdateApplication_Load(object sender, EventArgs e)
 		{
-			Control.CheckForIllegalCrossThreadCalls = false;
 			ApplicationConfiguration aConfig = Program.ApplicationConfiguration;
 			InpLicenseFolder.SetText(aConfig.LicenseFolder);
 			InpApplicationFolder.SetText(aConfig.ApplicationFolder);
@@ -174,8 +173,8 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
         {
             if (DownloadedBytes != null)
             {
-                pbUpdate.ProgressValue = 0;
-                string basePath = InpApplicationFolder.GetText();
+                bwProcessFiles.ReportProgress(0);
+                string basePath = (string)this.Invoke(new Func<string>(InpApplicationFolder.GetText));
                 string runListPre = "Run List Pre.txt";
                 string runListAfter = "Run List After.txt";
                 obmelioFile afterUpdateRunListFile = null;
@@ -214,7 +213,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                         if (!File.Delete(fl))
                         {
                             obmelioOperationResult rslt = LangSettings.DeleteFileFailed(fl);
-                            frmMessageBox.Show(rslt);
+                            this.Invoke(new Action<obmelioOperationResult>(frmMessageBox.Show), rslt);
                             return;
                         }
                     }
@@ -222,7 +221,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                 #endregion
                 for (int i = 0; i < allFiles.Count; i++)
                 {
-                    pbUpdate.ProgressValue = (((i + 1) * 100) / allFiles.Count);
+                    bwProcessFiles.ReportProgress(((i + 1) * 100) / allFiles.Count);
                     obmelioFile item = allFiles[i];
                     int retryCount = 0;
                     if (Zip.IsZipFile(item))
@@ -234,7 +233,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                                 updateIsSucceeded = false;
                                 break;
                             }
-                            if (frmMessageBox.ShowConfirmBox(LangSettings.SaveFileFailed) == obmelioMessageBoxResult.YES)
+                            if ((obmelioMessageBoxResult)this.Invoke(new Func<obmelioOperationResult, obmelioMessageBoxResult>(frmMessageBox.ShowConfirmBox), LangSettings.SaveFileFailed) == obmelioMessageBoxResult.YES)
                             {
                                 retryCount++;
                             }
@@ -258,7 +257,7 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                                 updateIsSucceeded = false;
                                 break;
                             }
-                            if (frmMessageBox.ShowConfirmBox(LangSettings.SaveFileFailed) == obmelioMessageBoxResult.YES)
+                            if ((obmelioMessageBoxResult)this.Invoke(new Func<obmelioOperationResult, obmelioMessageBoxResult>(frmMessageBox.ShowConfirmBox), LangSettings.SaveFileFailed) == obmelioMessageBoxResult.YES)
                             {
                                 retryCount++;
                             }
@@ -268,6 +267,10 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                                 break;
                             }
                         }
+                    }
+                    if (bwProcessFiles.CancellationPending)
+                    {
+                        updateIsSucceeded = false;
                     }
                     if (!updateIsSucceeded)
                     {
@@ -284,23 +287,28 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
                 }
                 if (updateIsSucceeded)
                 {
-                    ApplicationConfiguration.SetVersionCode(InpLicenseFolder.GetText(), LastDownloadedVersionCode);
+                    ApplicationConfiguration.SetVersionCode((string)this.Invoke(new Func<string>(InpLicenseFolder.GetText)), LastDownloadedVersionCode);
                 }
                 File.Delete(basePath + "\\" + runListPre);
                 File.Delete(basePath + "\\" + runListAfter);
                 if (updateIsSucceeded)
                 {
-                    frmMessageBox.Show(LangSettings.UpdateCompletedResult);
+                    this.Invoke(new Action<obmelioOperationResult>(frmMessageBox.Show), LangSettings.UpdateCompletedResult);
                 }
                 else
                 {
-                    frmMessageBox.Show(LangSettings.UpdateFailedResult);
+                    this.Invoke(new Action<obmelioOperationResult>(frmMessageBox.Show), LangSettings.UpdateFailedResult);
                 }
             }
             else
             {
-                frmMessageBox.Show(LangSettings.UpdateFailedResult);
+                this.Invoke(new Action<obmelioOperationResult>(frmMessageBox.Show), LangSettings.UpdateFailedResult);
             }
+        }
+
+        private void bwProcessFiles_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            pbUpdate.ProgressValue = e.ProgressPercentage;
         }
 
         private void bwProcessFiles_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -485,7 +493,10 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
 			// 
 			// bwProcessFiles
 			// 
+			this.bwProcessFiles.WorkerReportsProgress = true;
+			this.bwProcessFiles.WorkerSupportsCancellation = true;
 			this.bwProcessFiles.DoWork += new DoWorkEventHandler(this.bwProcessFiles_DoWork);
+			this.bwProcessFiles.ProgressChanged += new ProgressChangedEventHandler(this.bwProcessFiles_ProgressChanged);
 			this.bwProcessFiles.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bwProcessFiles_RunWorkerCompleted);
 			// 
 			// frmUpdateApplication
