@@ -62,6 +62,7 @@ namespace OBMELIO.Tests
             Settings.LicenseFolders.Add(WithoutVersion);
             Settings.LicenseFolders.Add(WithVersion);
             ServiceSettings.Save(Settings);
+            int Restored = 0;
 
             using (StubServer Server = new StubServer())
             using (ClientService Service = new ClientService())
@@ -71,6 +72,11 @@ namespace OBMELIO.Tests
                 try
                 {
                     Dialogs.Call(Service, "OnStart", (object)new string[0]);
+                    // A pass that fails on an empty settings file still leaves the next pass due.
+                    File.WriteAllText(SettingsFile, "");
+                    Thread.Sleep(2500);
+                    ServiceSettings.Save(Settings);
+                    Restored = File.ReadAllText(Directory.GetFiles(LogFolder)[0]).Length;
                     Thread.Sleep(2500);
                     Dialogs.Call(Service, "OnStop");
                     Assert.Equal("UPDATER 1.0.0", File.ReadAllText(Updater));
@@ -90,7 +96,7 @@ namespace OBMELIO.Tests
             Assert.Contains("\\OBMELIO Updater.exe", Log);
             Assert.Contains(WithoutVersion, Log);
             Assert.Contains("[Application Version.obmelio] not found", Log);
-            Assert.Contains("Current Version: 1.0.0", Log);
+            Assert.Contains("Current Version: 1.0.0", Log.Substring(Restored));
             Assert.Contains(string.Format("[{0}\\License.obmelio] not found.", WithVersion), Log);
             Assert.EndsWith("Service stopped" + Environment.NewLine, Log);
         }

@@ -62,52 +62,57 @@ namespace OBMELIO.SL.Client
         {
             tUpdateApplication.Stop();
 
-            ServiceSettings ServiceSettings = ServiceSettings.Get();
-            LangSettings Lang = new LangSettings(ServiceSettings.Language);
-
-            foreach (string LicenseFolder in ServiceSettings.LicenseFolders)
+            try
             {
-                Log.Save("", false);
-                Log.Save("--------------------------------------------------------------------------------", false);
-                Log.Save(LicenseFolder, true);
-                Log.Save(Lang.Update_process_started, true);
+                ServiceSettings ServiceSettings = ServiceSettings.Get();
+                LangSettings Lang = new LangSettings(ServiceSettings.Language);
 
-                string VersionCode = ApplicationConfiguration.GetVersionCode(LicenseFolder);
-
-                if (!String.IsNullOrEmpty(VersionCode))
+                foreach (string LicenseFolder in ServiceSettings.LicenseFolders)
                 {
-                    API.Client.LicenseManagement.Objects.License.LicenseFolder = LicenseFolder;
+                    Log.Save("", false);
+                    Log.Save("--------------------------------------------------------------------------------", false);
+                    Log.Save(LicenseFolder, true);
+                    Log.Save(Lang.Update_process_started, true);
 
-                    Log.Save(String.Format("{0}: {1}",
-                    Lang.Current_Version, VersionCode), true);
+                    string VersionCode = ApplicationConfiguration.GetVersionCode(LicenseFolder);
 
-                    obmelioOperationResult OperationResult;
-                    SC.Entity.LicenseManagement.Results.License.obmelioGetDownloadLinkResult DownloadLinkResult = API.Client.LicenseManagement.Objects.License.GetDownloadLink(ServiceSettings.Language, VersionCode, out OperationResult);
-                    if (OperationResult.IsSucceeded)
+                    if (!String.IsNullOrEmpty(VersionCode))
                     {
-                        if (VersionCode != DownloadLinkResult.VersionCode)
+                        API.Client.LicenseManagement.Objects.License.LicenseFolder = LicenseFolder;
+
+                        Log.Save(String.Format("{0}: {1}",
+                        Lang.Current_Version, VersionCode), true);
+
+                        obmelioOperationResult OperationResult;
+                        SC.Entity.LicenseManagement.Results.License.obmelioGetDownloadLinkResult DownloadLinkResult = API.Client.LicenseManagement.Objects.License.GetDownloadLink(ServiceSettings.Language, VersionCode, out OperationResult);
+                        if (OperationResult.IsSucceeded)
                         {
-                            UpdateApplication(Lang, LicenseFolder, DownloadLinkResult.VersionCode, DownloadLinkResult.Link);
+                            if (VersionCode != DownloadLinkResult.VersionCode)
+                            {
+                                UpdateApplication(Lang, LicenseFolder, DownloadLinkResult.VersionCode, DownloadLinkResult.Link);
+                            }
+                            else
+                            {
+                                Log.Save(Lang.New_version_not_found, true);
+                            }
                         }
                         else
                         {
-                            Log.Save(Lang.New_version_not_found, true);
+                            Log.Save(OperationResult.Message, true);
                         }
                     }
                     else
                     {
-                        Log.Save(OperationResult.Message, true);
+                        Log.Save(Lang.Exp_EntryNotFound("Application Version.obmelio"), true);
                     }
-                }
-                else
-                {
-                    Log.Save(Lang.Exp_EntryNotFound("Application Version.obmelio"), true);
-                }
 
-                Log.Save("--------------------------------------------------------------------------------", false);
+                    Log.Save("--------------------------------------------------------------------------------", false);
+                }
             }
-
-            tUpdateApplication.Start();
+            finally
+            {
+                tUpdateApplication.Start();
+            }
         }
         private void UpdateApplication(LangSettings Lang, string LicenseFolder, string VersionCode, string DownloadLink)
         {
