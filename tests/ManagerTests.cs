@@ -101,14 +101,14 @@ namespace OBMELIO.Tests
         }
 
         [Fact]
-        public void InstallAndStart_WithoutServiceExeOrServiceManager_ShowErrors()
+        public void InstallFromAnotherFolder_LaunchesTheServiceExeBesideIt_StartWithoutServiceManager_ShowsErrors()
         {
             string Current = Environment.CurrentDirectory;
             Environment.CurrentDirectory = LibraryTests.NewFolder();
             try
             {
-                Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click("Service_btnInstall_Click")));
-                Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click("Service_btnUninstall_Click")));
+                Assert.Equal(new[] { "Notification!" }, Dialogs.Run(() => Click("Service_btnInstall_Click")));
+                Assert.Equal(new[] { "Notification!" }, Dialogs.Run(() => Click("Service_btnUninstall_Click")));
                 Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click("Service_btnStart_Click")));
                 Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click("Service_btnStop_Click")));
             }

@@ -68,6 +68,7 @@ namespace OBMELIO.SC.Client
                     // quotes becomes the bare path. Any arguments after the path are kept.
                     _Result = _Value.ToString().Replace("\"", "");
                 }
+                _RK.Close();
             }
 
 

@@ -165,6 +165,7 @@ namespace OBMELIO.SL.Client.Manager
                     ServiceSettings_InpLicenseFolders_Bind(LicenseFolders);
                 }
             }
+            FolderDialog.Dispose();
         }
 
         private void ServiceSettings_InpLicenseFolders_Menu_btnDelete_Click(object sender, EventArgs e)
@@ -179,10 +180,9 @@ namespace OBMELIO.SL.Client.Manager
         {
             try
             {
-                // The relative file name is resolved against the current working directory; the
-                // success message only means the process was launched, not that installation
-                // finished.
-                System.Diagnostics.Process.Start("OBMELIO Client Service.exe", "-i");
+                // The service exe is started from this program's folder; the success message only
+                // means the process was launched, not that installation finished.
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OBMELIO Client Service.exe"), "-i");
                 MessageBox.Show(LangSettings.Exp_Service_installed, LangSettings.MessageBox_Notification);
             }
             catch (Exception Exc)
@@ -195,7 +195,7 @@ namespace OBMELIO.SL.Client.Manager
         {
             try
             {
-                System.Diagnostics.Process.Start("OBMELIO Client Service.exe", "-u");
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OBMELIO Client Service.exe"), "-u");
                 MessageBox.Show(LangSettings.Exp_Service_uninstalled, LangSettings.MessageBox_Notification);
             }
             catch (Exception Exc)
@@ -208,11 +208,13 @@ namespace OBMELIO.SL.Client.Manager
         {
             try
             {
-                System.ServiceProcess.ServiceController Service = new System.ServiceProcess.ServiceController("OBMELIO Client Service");
-                // Start returns without waiting for the service to reach the Running state, and
-                // throws if it is already running or not installed.
-                Service.Start();
-                MessageBox.Show(LangSettings.Exp_Service_started, LangSettings.MessageBox_Notification);
+                using (System.ServiceProcess.ServiceController Service = new System.ServiceProcess.ServiceController("OBMELIO Client Service"))
+                {
+                    // Start returns without waiting for the service to reach the Running state, and
+                    // throws if it is already running or not installed.
+                    Service.Start();
+                    MessageBox.Show(LangSettings.Exp_Service_started, LangSettings.MessageBox_Notification);
+                }
             }
             catch (Exception Exc)
             {
@@ -224,10 +226,12 @@ namespace OBMELIO.SL.Client.Manager
         {
             try
             {
-                System.ServiceProcess.ServiceController Service = new System.ServiceProcess.ServiceController("OBMELIO Client Service");
-                // Stop returns without waiting for the Stopped state.
-                Service.Stop();
-                MessageBox.Show(LangSettings.Exp_Service_stopped, LangSettings.MessageBox_Notification);
+                using (System.ServiceProcess.ServiceController Service = new System.ServiceProcess.ServiceController("OBMELIO Client Service"))
+                {
+                    // Stop returns without waiting for the Stopped state.
+                    Service.Stop();
+                    MessageBox.Show(LangSettings.Exp_Service_stopped, LangSettings.MessageBox_Notification);
+                }
             }
             catch (Exception Exc)
             {
