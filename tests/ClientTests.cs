@@ -110,6 +110,12 @@ namespace OBMELIO.Tests
             Dialogs.Run(() => Main.ShowForm(Registration, null), false, 1);
 
             Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Dialogs.Call(Registration, "bwDeviceIdentifier_DoWork", Registration, null)));
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click(Registration, "InpLicenseFolder_TextBoxLeave"), false, 1));
+            }
+            finally { System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false; }
             Assert.Equal("", Control<TextBox>(Registration, "InpDeviceIdentifier").Text);
             Assert.False(Control<obmelioButton>(Registration, "btnRegister").Enabled);
             Assert.False(Control<obmelioButton>(Registration, "btnDeviceList").Enabled);

@@ -17,36 +17,35 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
         }
         private void frmDeviceRegistration_Load(object sender, EventArgs e)
         {
-            // Turned off process-wide so the background worker can set button states and text
-            // boxes without marshalling back to the UI thread.
-            Control.CheckForIllegalCrossThreadCalls = false;
-
             ApplyLanguageSettings();
 
             InpLicenseFolder.SetText(Program.ApplicationConfiguration.LicenseFolder);
 
-            // Loads the licence and this device off the UI thread; DoWork writes to the controls
-            // directly, which only works because cross-thread checks are switched off above.
+            // Loads the licence and this device off the UI thread; DoWork reaches the controls
+            // through Invoke.
             bwDeviceIdentifier.RunWorkerAsync();
         }
         private void bwDeviceIdentifier_DoWork(object sender, DoWorkEventArgs e)
         {
             // Both buttons stay disabled and the fields stay empty unless the licence and this
             // device both load, so registering is only possible after a successful read.
-            btnDeviceList.Enabled = false;
-            btnRegister.Enabled = false;
-            InpDeviceNumber.Text = "";
-            InpDeviceIdentifier.Text = "";
-            InpDeviceName.Text = "";
+            this.Invoke(new MethodInvoker(delegate
+            {
+                btnDeviceList.Enabled = false;
+                btnRegister.Enabled = false;
+                InpDeviceNumber.Text = "";
+                InpDeviceIdentifier.Text = "";
+                InpDeviceName.Text = "";
+            }));
 
             // The licence API reads from a static folder, so it must be set before every Get call.
-            API.Client.LicenseManagement.Objects.License.LicenseFolder = InpLicenseFolder.GetText();
+            API.Client.LicenseManagement.Objects.License.LicenseFolder = (string)this.Invoke(new Func<string>(InpLicenseFolder.GetText));
             obmelioOperationResult OperationResultForLicense;
             obmelioLicense Entity = API.Client.LicenseManagement.Objects.License.Get(Program.Language, out OperationResultForLicense);
 
             if (!OperationResultForLicense.IsSucceeded)
             {
-                frmMessageBox.Show(OperationResultForLicense);
+                this.Invoke(new Action<obmelioOperationResult>(frmMessageBox.Show), OperationResultForLicense);
             }
             else
             {
@@ -55,16 +54,19 @@ namespace OBMELIO.GUI.Desk.Client.Modules.LicenseManagement
 
                 if (!OperationResultForLicenseDevice.IsSucceeded)
                 {
-                    frmMessageBox.Show(OperationResultForLicenseDevice);
+                    this.Invoke(new Action<obmelioOperationResult>(frmMessageBox.Show), OperationResultForLicenseDevice);
                 }
                 else
                 {
-                    btnDeviceList.Enabled = true;
-                    btnRegister.Enabled = true;
+                    this.Invoke(new MethodInvoker(delegate
+                    {
+                        btnDeviceList.Enabled = true;
+                        btnRegister.Enabled = true;
 
-                    InpDeviceNumber.Text = Convert.ToString(LicenseDevice.Number);
-                    InpDeviceIdentifier.Text = LicenseDevice.Identifier;
-                    InpDeviceName.Text = LicenseDevice.Name;
+                        InpDeviceNumber.Text = Convert.ToString(LicenseDevice.Number);
+                        InpDeviceIdentifier.Text = LicenseDevice.Identifier;
+                        InpDeviceName.Text = LicenseDevice.Name;
+                    }));
                 }
             }
         }
