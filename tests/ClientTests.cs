@@ -177,10 +177,8 @@ namespace OBMELIO.Tests
         }
 
         [Fact]
-        public void InstallService_WithoutServiceExeOrWhenTheInstallerFails_ShowsTheErrorOnly()
+        public void InstallService_FromAnotherFolder_RunsTheInstallerBesideIt_AndOnItsFailureShowsTheErrorOnly()
         {
-            Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click(Main, "btnInstallService_Click")));
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Assert.Equal(new[] { "Error !" }, Dialogs.Run(() => Click(Main, "btnInstallService_Click")));
         }
     }

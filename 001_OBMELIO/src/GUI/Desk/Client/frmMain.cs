@@ -68,7 +68,7 @@ namespace OBMELIO.GUI.Desk.Client
         }
 
         /// <summary>
-        /// Installs the service from the current folder and, once the installer has ended with exit
+        /// Installs the service from this program's folder and, once the installer has ended with exit
         /// code 0, starts it, as the service manager's install and start buttons do.
         /// </summary>
         private void btnInstallService_Click(object sender, EventArgs e)
@@ -76,7 +76,7 @@ namespace OBMELIO.GUI.Desk.Client
             LangMainMenu Lang = new LangMainMenu();
             try
             {
-                System.Diagnostics.Process Installer = System.Diagnostics.Process.Start(extCoreApplicationType.GetExecutableName(obmelioCoreApplicationType.CLIENT_SERVICE), "-i");
+                System.Diagnostics.Process Installer = System.Diagnostics.Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, extCoreApplicationType.GetExecutableName(obmelioCoreApplicationType.CLIENT_SERVICE)), "-i");
                 Installer.WaitForExit();
                 if (Installer.ExitCode != 0)
                 {
@@ -84,9 +84,11 @@ namespace OBMELIO.GUI.Desk.Client
                 }
                 MessageBox.Show(Lang.Exp_Service_installed, Lang.MessageBox_Notification);
 
-                ServiceController Service = new ServiceController(SC.Client.Application.ServiceName);
-                Service.Start();
-                MessageBox.Show(Lang.Exp_Service_started, Lang.MessageBox_Notification);
+                using (ServiceController Service = new ServiceController(SC.Client.Application.ServiceName))
+                {
+                    Service.Start();
+                    MessageBox.Show(Lang.Exp_Service_started, Lang.MessageBox_Notification);
+                }
             }
             catch (Exception Exc)
             {
